@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Lormebex.Wykresy;
 using Lormebex.Ciaza;
-using Lormebex.PacjentClass;
 using Lormebex.Common;
 
 namespace Lormebex.Ciaza.Ciaza11
