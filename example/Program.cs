@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using Lormebex.Ciaza.Ciaza11;
 
@@ -13,9 +12,10 @@ namespace Lormebex.Example
 		[STAThread]
 		public static void Main()
 		{
+			Page6 strona = new Page6();
 			Form okno = new Form();
-			okno.ClientSize = new Size(504, 448);
-			okno.Controls.Add(new Page6());
+			okno.ClientSize = strona.Size;
+			okno.Controls.Add(strona);
 			Application.Run(okno);
 		}
 	}
